@@ -17,7 +17,7 @@ public partial class SearchDetails : System.Web.UI.Page
         {
             if (Request.QueryString["Id"] != null)
             {
-                DataSet ds = objCommon.FetchTableWithCondition("Tbl_MasterDetails", "RecId", Request.QueryString["Id"].ToString().Trim());
+                DataSet ds = objCommon.FetchTableWithCondition("Tbl_MasterDetails", "RecId", Request.QueryString["Id"].Trim());
                 if (ds.Tables[0] != null)
                 {
                     if (ds.Tables[0].Rows.Count > 0)
